@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class Orbit : MonoBehaviour
 {
+    public float speed;
 
     public Orbit()
     {

@@ -2,7 +2,8 @@ using UnityEngine;
 
 public partial class control : MonoBehaviour
 {
-
+    Animator _animator;
+    bool pressed;
 
     // Use this for initialization
     void Start()
