@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Orbit : MonoBehaviour
+public class Orbit : MonoBehaviour
 {
     public float speed;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class control : MonoBehaviour
+public class control : MonoBehaviour
 {
     Animator _animator;
     bool pressed;
